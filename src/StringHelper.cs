@@ -10,9 +10,8 @@ namespace Talvafen.Helper
             {
                 case RegexType.Int:
                 case RegexType.IntP:
-                    // The digit run may be empty, so "" and "-" also match; IntP shares this
-                    // pattern.
-                    return RegexChecked(str, "^(-?)[0-9]*$"); // 整数
+                    // IntP shares this pattern.
+                    return RegexChecked(str, "^(-?)[0-9]+$"); // 整数
 
                 case RegexType.Float:
                 case RegexType.FloatP:
